@@ -1,0 +1,41 @@
+namespace GUILAYERLib
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// COM class wrapper for a native collection. The method declaration order follows the native
+    /// call slots and must not be changed.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("AA9730F1-70F6-43DC-94FC-0000000000BD")]
+    [TypeLibTypeAttribute(((short)(2)))]
+    [ClassInterfaceAttribute(((short)(0)))]
+    public class CookieContentItemCollClass : ICookieContentItemColl, CookieContentItemColl, System.Collections.IEnumerable {
+        
+        /// <summary>
+        /// The element is marshaled as a VARIANT, so any object compiles here and the native side
+        /// rejects items that do not fit.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(1)]
+        public virtual extern void @add([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object newVal);
+
+        /// <summary>
+        /// Removes by position, not by value. The valid index range is set by the native
+        /// collection.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(2)]
+        public virtual extern void @remove([InAttribute()] int Index);
+
+        /// <summary>
+        /// Dispatch id -4 marks the enumerator source that foreach uses.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+}
