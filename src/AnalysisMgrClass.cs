@@ -76,5 +76,57 @@ public class AnalysisMgrClass : IAnalysisMgr, AnalysisMgr, _IAnalysisMgrEvents_E
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x12)]
     public virtual extern void getPEAnalysisStatus([In] int iRole, [MarshalAs(UnmanagedType.BStr)] out string pRoleName, [ComAliasName("GUILAYERLib.ePEAnalysisStatus")] out ePEAnalysisStatus pRoleStatus);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisProgress(_IAnalysisMgrEvents_onAnalysisProgressEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisProgress(_IAnalysisMgrEvents_onAnalysisProgressEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisError(_IAnalysisMgrEvents_onAnalysisErrorEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisError(_IAnalysisMgrEvents_onAnalysisErrorEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisFatal(_IAnalysisMgrEvents_onAnalysisFatalEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisFatal(_IAnalysisMgrEvents_onAnalysisFatalEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisEnd(_IAnalysisMgrEvents_onAnalysisEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisEnd(_IAnalysisMgrEvents_onAnalysisEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisPhaseEnd(_IAnalysisMgrEvents_onAnalysisPhaseEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisPhaseEnd(_IAnalysisMgrEvents_onAnalysisPhaseEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPEAnalysisProgress(_IAnalysisMgrEvents_onPEAnalysisProgressEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPEAnalysisProgress(_IAnalysisMgrEvents_onPEAnalysisProgressEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPEAnalysisEnd(_IAnalysisMgrEvents_onPEAnalysisEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPEAnalysisEnd(_IAnalysisMgrEvents_onPEAnalysisEndEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAnalysisPhaseStart(_IAnalysisMgrEvents_onAnalysisPhaseStartEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAnalysisPhaseStart(_IAnalysisMgrEvents_onAnalysisPhaseStartEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onAttackAdded(_IAnalysisMgrEvents_onAttackAddedEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onAttackAdded(_IAnalysisMgrEvents_onAttackAddedEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPELoadingScan(_IAnalysisMgrEvents_onPELoadingScanEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPELoadingScan(_IAnalysisMgrEvents_onPELoadingScanEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPEStartingRoleAnalysis(_IAnalysisMgrEvents_onPEStartingRoleAnalysisEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPEStartingRoleAnalysis(_IAnalysisMgrEvents_onPEStartingRoleAnalysisEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPETestsCreated(_IAnalysisMgrEvents_onPETestsCreatedEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPETestsCreated(_IAnalysisMgrEvents_onPETestsCreatedEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void add_onPERoleAnalysisFailed(_IAnalysisMgrEvents_onPERoleAnalysisFailedEventHandler handler);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern void remove_onPERoleAnalysisFailed(_IAnalysisMgrEvents_onPERoleAnalysisFailedEventHandler handler);
 }
 }

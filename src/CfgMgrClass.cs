@@ -106,7 +106,7 @@ namespace GUILAYERLib
         [System.Runtime.InteropServices.DispId(25)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasName("GUILAYERLib.SESSION_REASON")]
-        public virtual extern GUILAYERLib.SESSION_REASON setGeneralSettings([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        public virtual extern GUILAYERLib.__MIDL___MIDL_itf_GuiLayer2EAuto_0000_0033 setGeneralSettings([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
         
         [System.Runtime.InteropServices.DispId(30)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -175,7 +175,7 @@ namespace GUILAYERLib
         [System.Runtime.InteropServices.DispId(41)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasName("GUILAYERLib.SESSION_REASON")]
-        public virtual extern GUILAYERLib.SESSION_REASON getLoadResult();
+        public virtual extern GUILAYERLib.__MIDL___MIDL_itf_GuiLayer2EAuto_0000_0033 getLoadResult();
         
         [System.Runtime.InteropServices.DispId(42)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -386,5 +386,125 @@ namespace GUILAYERLib
         [System.Runtime.InteropServices.DispId(102)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void setStateInducerSequences([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onRecordLoginDone(GUILAYERLib._ICfgMgrEvents_onRecordLoginDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onRecordLoginDone(GUILAYERLib._ICfgMgrEvents_onRecordLoginDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLoadProgress(GUILAYERLib._ICfgMgrEvents_onLoadProgressEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLoadProgress(GUILAYERLib._ICfgMgrEvents_onLoadProgressEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onStoreProgress(GUILAYERLib._ICfgMgrEvents_onStoreProgressEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onStoreProgress(GUILAYERLib._ICfgMgrEvents_onStoreProgressEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLoadDone(GUILAYERLib._ICfgMgrEvents_onLoadDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLoadDone(GUILAYERLib._ICfgMgrEvents_onLoadDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onStoreDone(GUILAYERLib._ICfgMgrEvents_onStoreDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onStoreDone(GUILAYERLib._ICfgMgrEvents_onStoreDoneEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLowMemory(GUILAYERLib._ICfgMgrEvents_onLowMemoryEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLowMemory(GUILAYERLib._ICfgMgrEvents_onLowMemoryEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onOutOfMemory(GUILAYERLib._ICfgMgrEvents_onOutOfMemoryEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onOutOfMemory(GUILAYERLib._ICfgMgrEvents_onOutOfMemoryEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onConfigurationContradiction(GUILAYERLib._ICfgMgrEvents_onConfigurationContradictionEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onConfigurationContradiction(GUILAYERLib._ICfgMgrEvents_onConfigurationContradictionEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onProxyInitFail(GUILAYERLib._ICfgMgrEvents_onProxyInitFailEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onProxyInitFail(GUILAYERLib._ICfgMgrEvents_onProxyInitFailEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLowDiskSpace(GUILAYERLib._ICfgMgrEvents_onLowDiskSpaceEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLowDiskSpace(GUILAYERLib._ICfgMgrEvents_onLowDiskSpaceEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onConfigChange(GUILAYERLib._ICfgMgrEvents_onConfigChangeEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onConfigChange(GUILAYERLib._ICfgMgrEvents_onConfigChangeEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onMemoryLimit(GUILAYERLib._ICfgMgrEvents_onMemoryLimitEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onMemoryLimit(GUILAYERLib._ICfgMgrEvents_onMemoryLimitEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLoadChangeLabel(GUILAYERLib._ICfgMgrEvents_onLoadChangeLabelEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLoadChangeLabel(GUILAYERLib._ICfgMgrEvents_onLoadChangeLabelEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onServerDown(GUILAYERLib._ICfgMgrEvents_onServerDownEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onServerDown(GUILAYERLib._ICfgMgrEvents_onServerDownEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onServerUp(GUILAYERLib._ICfgMgrEvents_onServerUpEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onServerUp(GUILAYERLib._ICfgMgrEvents_onServerUpEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onEndServerDown(GUILAYERLib._ICfgMgrEvents_onEndServerDownEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onEndServerDown(GUILAYERLib._ICfgMgrEvents_onEndServerDownEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onSessionRequestRecorded(GUILAYERLib._ICfgMgrEvents_onSessionRequestRecordedEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onSessionRequestRecorded(GUILAYERLib._ICfgMgrEvents_onSessionRequestRecordedEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onOutOfSession(GUILAYERLib._ICfgMgrEvents_onOutOfSessionEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onOutOfSession(GUILAYERLib._ICfgMgrEvents_onOutOfSessionEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onReloggedIn(GUILAYERLib._ICfgMgrEvents_onReloggedInEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onReloggedIn(GUILAYERLib._ICfgMgrEvents_onReloggedInEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_onLogin(GUILAYERLib._ICfgMgrEvents_onLoginEventHandler TheDelegate);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_onLogin(GUILAYERLib._ICfgMgrEvents_onLoginEventHandler TheDelegate);
     }
 }

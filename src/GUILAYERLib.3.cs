@@ -1,4 +1,154 @@
 namespace GUILAYERLib {
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.Guid("AA9730F1-70F6-43DC-94FC-000000000005")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IAnalysisMgrEvents {
+        [System.Runtime.InteropServices.DispId(1)]
+        void onAnalysisProgress();
+        [System.Runtime.InteropServices.DispId(2)]
+        void onAnalysisError();
+        [System.Runtime.InteropServices.DispId(3)]
+        void onAnalysisFatal();
+        [System.Runtime.InteropServices.DispId(4)]
+        void onAnalysisEnd();
+        [System.Runtime.InteropServices.DispId(5)]
+        void onAnalysisPhaseEnd();
+        [System.Runtime.InteropServices.DispId(6)]
+        void onPEAnalysisProgress();
+        [System.Runtime.InteropServices.DispId(7)]
+        void onPEAnalysisEnd();
+        [System.Runtime.InteropServices.DispId(8)]
+        void onAnalysisPhaseStart();
+        [System.Runtime.InteropServices.DispId(9)]
+        void onAttackAdded(int value);
+        [System.Runtime.InteropServices.DispId(10)]
+        void onPELoadingScan([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+        [System.Runtime.InteropServices.DispId(11)]
+        void onPEStartingRoleAnalysis([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+        [System.Runtime.InteropServices.DispId(12)]
+        void onPETestsCreated([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text, int count);
+        [System.Runtime.InteropServices.DispId(13)]
+        void onPERoleAnalysisFailed([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+    }
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisEndEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisErrorEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisFatalEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisPhaseEndEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisPhaseStartEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAnalysisProgressEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onAttackAddedEventHandler(int value);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPEAnalysisEndEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPEAnalysisProgressEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPELoadingScanEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPERoleAnalysisFailedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPEStartingRoleAnalysisEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAnalysisMgrEvents_onPETestsCreatedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string text, int count);
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IAnalysisMgrEvents), typeof(GUILAYERLib._IAnalysisMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IAnalysisMgrEvents_Event {
+        void add_onAnalysisProgress(GUILAYERLib._IAnalysisMgrEvents_onAnalysisProgressEventHandler handler);
+        void remove_onAnalysisProgress(GUILAYERLib._IAnalysisMgrEvents_onAnalysisProgressEventHandler handler);
+        void add_onAnalysisError(GUILAYERLib._IAnalysisMgrEvents_onAnalysisErrorEventHandler handler);
+        void remove_onAnalysisError(GUILAYERLib._IAnalysisMgrEvents_onAnalysisErrorEventHandler handler);
+        void add_onAnalysisFatal(GUILAYERLib._IAnalysisMgrEvents_onAnalysisFatalEventHandler handler);
+        void remove_onAnalysisFatal(GUILAYERLib._IAnalysisMgrEvents_onAnalysisFatalEventHandler handler);
+        void add_onAnalysisEnd(GUILAYERLib._IAnalysisMgrEvents_onAnalysisEndEventHandler handler);
+        void remove_onAnalysisEnd(GUILAYERLib._IAnalysisMgrEvents_onAnalysisEndEventHandler handler);
+        void add_onAnalysisPhaseEnd(GUILAYERLib._IAnalysisMgrEvents_onAnalysisPhaseEndEventHandler handler);
+        void remove_onAnalysisPhaseEnd(GUILAYERLib._IAnalysisMgrEvents_onAnalysisPhaseEndEventHandler handler);
+        void add_onPEAnalysisProgress(GUILAYERLib._IAnalysisMgrEvents_onPEAnalysisProgressEventHandler handler);
+        void remove_onPEAnalysisProgress(GUILAYERLib._IAnalysisMgrEvents_onPEAnalysisProgressEventHandler handler);
+        void add_onPEAnalysisEnd(GUILAYERLib._IAnalysisMgrEvents_onPEAnalysisEndEventHandler handler);
+        void remove_onPEAnalysisEnd(GUILAYERLib._IAnalysisMgrEvents_onPEAnalysisEndEventHandler handler);
+        void add_onAnalysisPhaseStart(GUILAYERLib._IAnalysisMgrEvents_onAnalysisPhaseStartEventHandler handler);
+        void remove_onAnalysisPhaseStart(GUILAYERLib._IAnalysisMgrEvents_onAnalysisPhaseStartEventHandler handler);
+        void add_onAttackAdded(GUILAYERLib._IAnalysisMgrEvents_onAttackAddedEventHandler handler);
+        void remove_onAttackAdded(GUILAYERLib._IAnalysisMgrEvents_onAttackAddedEventHandler handler);
+        void add_onPELoadingScan(GUILAYERLib._IAnalysisMgrEvents_onPELoadingScanEventHandler handler);
+        void remove_onPELoadingScan(GUILAYERLib._IAnalysisMgrEvents_onPELoadingScanEventHandler handler);
+        void add_onPEStartingRoleAnalysis(GUILAYERLib._IAnalysisMgrEvents_onPEStartingRoleAnalysisEventHandler handler);
+        void remove_onPEStartingRoleAnalysis(GUILAYERLib._IAnalysisMgrEvents_onPEStartingRoleAnalysisEventHandler handler);
+        void add_onPETestsCreated(GUILAYERLib._IAnalysisMgrEvents_onPETestsCreatedEventHandler handler);
+        void remove_onPETestsCreated(GUILAYERLib._IAnalysisMgrEvents_onPETestsCreatedEventHandler handler);
+        void add_onPERoleAnalysisFailed(GUILAYERLib._IAnalysisMgrEvents_onPERoleAnalysisFailedEventHandler handler);
+        void remove_onPERoleAnalysisFailed(GUILAYERLib._IAnalysisMgrEvents_onPERoleAnalysisFailedEventHandler handler);
+    }
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.Guid("AA9730F1-70F6-43DC-94FC-000000000028")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IAttackMgrEvents {
+        [System.Runtime.InteropServices.DispId(1)]
+        void onAttackProgress();
+        [System.Runtime.InteropServices.DispId(2)]
+        void onAttackError();
+        [System.Runtime.InteropServices.DispId(3)]
+        void onAttackFatal();
+        [System.Runtime.InteropServices.DispId(4)]
+        void onAttackEnd();
+        [System.Runtime.InteropServices.DispId(5)]
+        void onAttackStage([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage a);
+        [System.Runtime.InteropServices.DispId(6)]
+        void onRevalidateProgress();
+        [System.Runtime.InteropServices.DispId(7)]
+        void onRevalidateDone();
+        [System.Runtime.InteropServices.DispId(8)]
+        void onAttackSent(int a, int b);
+        [System.Runtime.InteropServices.DispId(9)]
+        void onLinkDiscoveredOnAttackResponse([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string a);
+        [System.Runtime.InteropServices.DispId(10)]
+        void onSendingStartingPoints();
+        [System.Runtime.InteropServices.DispId(11)]
+        void onManualAttackSent(int a);
+        [System.Runtime.InteropServices.DispId(12)]
+        [return: System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eViewStateEncryption")]
+        GUILAYERLib.eViewStateEncryption runViewStateValidation([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_viewstate);
+        [System.Runtime.InteropServices.DispId(13)]
+        void onFilteredAdaptiveTest(int a);
+        [System.Runtime.InteropServices.DispId(14)]
+        void onStateInducerTestStarting();
+        [System.Runtime.InteropServices.DispId(15)]
+        void onStateInducerTestEnded();
+        [System.Runtime.InteropServices.DispId(16)]
+        void onStateInducerTestSequence([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_sequenceName, int i_isolated, int i_singleThread);
+        [System.Runtime.InteropServices.DispId(17)]
+        void onStateInducerOptimizationCalculated([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_sequenceName, int i_testedRequest, int i_fromRequest, int i_success);
+    }
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackEndEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackErrorEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackFatalEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackProgressEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackSentEventHandler(int a, int b);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onAttackStageEventHandler([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage a);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onFilteredAdaptiveTestEventHandler(int a);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onLinkDiscoveredOnAttackResponseEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string a);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onManualAttackSentEventHandler(int a);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _IAttackMgrEvents_onRevalidateDoneEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IAttackMgrEvents_onRevalidateProgressEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -19,6 +169,45 @@ namespace GUILAYERLib {
     [System.Runtime.InteropServices.ComVisible(false)]
     [return: System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eViewStateEncryption")]
     public delegate eViewStateEncryption _IAttackMgrEvents_runViewStateValidationEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_viewstate);
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IAttackMgrEvents), typeof(GUILAYERLib._IAttackMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IAttackMgrEvents_Event {
+        void add_onAttackProgress(GUILAYERLib._IAttackMgrEvents_onAttackProgressEventHandler handler);
+        void remove_onAttackProgress(GUILAYERLib._IAttackMgrEvents_onAttackProgressEventHandler handler);
+        void add_onAttackError(GUILAYERLib._IAttackMgrEvents_onAttackErrorEventHandler handler);
+        void remove_onAttackError(GUILAYERLib._IAttackMgrEvents_onAttackErrorEventHandler handler);
+        void add_onAttackFatal(GUILAYERLib._IAttackMgrEvents_onAttackFatalEventHandler handler);
+        void remove_onAttackFatal(GUILAYERLib._IAttackMgrEvents_onAttackFatalEventHandler handler);
+        void add_onAttackEnd(GUILAYERLib._IAttackMgrEvents_onAttackEndEventHandler handler);
+        void remove_onAttackEnd(GUILAYERLib._IAttackMgrEvents_onAttackEndEventHandler handler);
+        void add_onAttackStage(GUILAYERLib._IAttackMgrEvents_onAttackStageEventHandler handler);
+        void remove_onAttackStage(GUILAYERLib._IAttackMgrEvents_onAttackStageEventHandler handler);
+        void add_onRevalidateProgress(GUILAYERLib._IAttackMgrEvents_onRevalidateProgressEventHandler handler);
+        void remove_onRevalidateProgress(GUILAYERLib._IAttackMgrEvents_onRevalidateProgressEventHandler handler);
+        void add_onRevalidateDone(GUILAYERLib._IAttackMgrEvents_onRevalidateDoneEventHandler handler);
+        void remove_onRevalidateDone(GUILAYERLib._IAttackMgrEvents_onRevalidateDoneEventHandler handler);
+        void add_onAttackSent(GUILAYERLib._IAttackMgrEvents_onAttackSentEventHandler handler);
+        void remove_onAttackSent(GUILAYERLib._IAttackMgrEvents_onAttackSentEventHandler handler);
+        void add_onLinkDiscoveredOnAttackResponse(GUILAYERLib._IAttackMgrEvents_onLinkDiscoveredOnAttackResponseEventHandler handler);
+        void remove_onLinkDiscoveredOnAttackResponse(GUILAYERLib._IAttackMgrEvents_onLinkDiscoveredOnAttackResponseEventHandler handler);
+        void add_onSendingStartingPoints(GUILAYERLib._IAttackMgrEvents_onSendingStartingPointsEventHandler handler);
+        void remove_onSendingStartingPoints(GUILAYERLib._IAttackMgrEvents_onSendingStartingPointsEventHandler handler);
+        void add_onManualAttackSent(GUILAYERLib._IAttackMgrEvents_onManualAttackSentEventHandler handler);
+        void remove_onManualAttackSent(GUILAYERLib._IAttackMgrEvents_onManualAttackSentEventHandler handler);
+        void add_runViewStateValidation(GUILAYERLib._IAttackMgrEvents_runViewStateValidationEventHandler handler);
+        void remove_runViewStateValidation(GUILAYERLib._IAttackMgrEvents_runViewStateValidationEventHandler handler);
+        void add_onFilteredAdaptiveTest(GUILAYERLib._IAttackMgrEvents_onFilteredAdaptiveTestEventHandler handler);
+        void remove_onFilteredAdaptiveTest(GUILAYERLib._IAttackMgrEvents_onFilteredAdaptiveTestEventHandler handler);
+        void add_onStateInducerTestStarting(GUILAYERLib._IAttackMgrEvents_onStateInducerTestStartingEventHandler handler);
+        void remove_onStateInducerTestStarting(GUILAYERLib._IAttackMgrEvents_onStateInducerTestStartingEventHandler handler);
+        void add_onStateInducerTestEnded(GUILAYERLib._IAttackMgrEvents_onStateInducerTestEndedEventHandler handler);
+        void remove_onStateInducerTestEnded(GUILAYERLib._IAttackMgrEvents_onStateInducerTestEndedEventHandler handler);
+        void add_onStateInducerTestSequence(GUILAYERLib._IAttackMgrEvents_onStateInducerTestSequenceEventHandler handler);
+        void remove_onStateInducerTestSequence(GUILAYERLib._IAttackMgrEvents_onStateInducerTestSequenceEventHandler handler);
+        void add_onStateInducerOptimizationCalculated(GUILAYERLib._IAttackMgrEvents_onStateInducerOptimizationCalculatedEventHandler handler);
+        void remove_onStateInducerOptimizationCalculated(GUILAYERLib._IAttackMgrEvents_onStateInducerOptimizationCalculatedEventHandler handler);
+    }
     /// <summary>
     /// This interface is a dispatch-only COM event source. Calls arrive by DispId, not by method
     /// order, so each DispId must stay matched to the engine's numbering when members are added or
@@ -114,6 +303,51 @@ namespace GUILAYERLib {
     public delegate void _ICfgMgrEvents_onStoreDoneEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ICfgMgrEvents_onStoreProgressEventHandler();
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._ICfgMgrEvents), typeof(GUILAYERLib._ICfgMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _ICfgMgrEvents_Event {
+        void add_onRecordLoginDone(GUILAYERLib._ICfgMgrEvents_onRecordLoginDoneEventHandler TheDelegate);
+        void remove_onRecordLoginDone(GUILAYERLib._ICfgMgrEvents_onRecordLoginDoneEventHandler TheDelegate);
+        void add_onLoadProgress(GUILAYERLib._ICfgMgrEvents_onLoadProgressEventHandler TheDelegate);
+        void remove_onLoadProgress(GUILAYERLib._ICfgMgrEvents_onLoadProgressEventHandler TheDelegate);
+        void add_onStoreProgress(GUILAYERLib._ICfgMgrEvents_onStoreProgressEventHandler TheDelegate);
+        void remove_onStoreProgress(GUILAYERLib._ICfgMgrEvents_onStoreProgressEventHandler TheDelegate);
+        void add_onLoadDone(GUILAYERLib._ICfgMgrEvents_onLoadDoneEventHandler TheDelegate);
+        void remove_onLoadDone(GUILAYERLib._ICfgMgrEvents_onLoadDoneEventHandler TheDelegate);
+        void add_onStoreDone(GUILAYERLib._ICfgMgrEvents_onStoreDoneEventHandler TheDelegate);
+        void remove_onStoreDone(GUILAYERLib._ICfgMgrEvents_onStoreDoneEventHandler TheDelegate);
+        void add_onLowMemory(GUILAYERLib._ICfgMgrEvents_onLowMemoryEventHandler TheDelegate);
+        void remove_onLowMemory(GUILAYERLib._ICfgMgrEvents_onLowMemoryEventHandler TheDelegate);
+        void add_onOutOfMemory(GUILAYERLib._ICfgMgrEvents_onOutOfMemoryEventHandler TheDelegate);
+        void remove_onOutOfMemory(GUILAYERLib._ICfgMgrEvents_onOutOfMemoryEventHandler TheDelegate);
+        void add_onConfigurationContradiction(GUILAYERLib._ICfgMgrEvents_onConfigurationContradictionEventHandler TheDelegate);
+        void remove_onConfigurationContradiction(GUILAYERLib._ICfgMgrEvents_onConfigurationContradictionEventHandler TheDelegate);
+        void add_onProxyInitFail(GUILAYERLib._ICfgMgrEvents_onProxyInitFailEventHandler TheDelegate);
+        void remove_onProxyInitFail(GUILAYERLib._ICfgMgrEvents_onProxyInitFailEventHandler TheDelegate);
+        void add_onLowDiskSpace(GUILAYERLib._ICfgMgrEvents_onLowDiskSpaceEventHandler TheDelegate);
+        void remove_onLowDiskSpace(GUILAYERLib._ICfgMgrEvents_onLowDiskSpaceEventHandler TheDelegate);
+        void add_onConfigChange(GUILAYERLib._ICfgMgrEvents_onConfigChangeEventHandler TheDelegate);
+        void remove_onConfigChange(GUILAYERLib._ICfgMgrEvents_onConfigChangeEventHandler TheDelegate);
+        void add_onMemoryLimit(GUILAYERLib._ICfgMgrEvents_onMemoryLimitEventHandler TheDelegate);
+        void remove_onMemoryLimit(GUILAYERLib._ICfgMgrEvents_onMemoryLimitEventHandler TheDelegate);
+        void add_onLoadChangeLabel(GUILAYERLib._ICfgMgrEvents_onLoadChangeLabelEventHandler TheDelegate);
+        void remove_onLoadChangeLabel(GUILAYERLib._ICfgMgrEvents_onLoadChangeLabelEventHandler TheDelegate);
+        void add_onServerDown(GUILAYERLib._ICfgMgrEvents_onServerDownEventHandler TheDelegate);
+        void remove_onServerDown(GUILAYERLib._ICfgMgrEvents_onServerDownEventHandler TheDelegate);
+        void add_onServerUp(GUILAYERLib._ICfgMgrEvents_onServerUpEventHandler TheDelegate);
+        void remove_onServerUp(GUILAYERLib._ICfgMgrEvents_onServerUpEventHandler TheDelegate);
+        void add_onEndServerDown(GUILAYERLib._ICfgMgrEvents_onEndServerDownEventHandler TheDelegate);
+        void remove_onEndServerDown(GUILAYERLib._ICfgMgrEvents_onEndServerDownEventHandler TheDelegate);
+        void add_onSessionRequestRecorded(GUILAYERLib._ICfgMgrEvents_onSessionRequestRecordedEventHandler TheDelegate);
+        void remove_onSessionRequestRecorded(GUILAYERLib._ICfgMgrEvents_onSessionRequestRecordedEventHandler TheDelegate);
+        void add_onOutOfSession(GUILAYERLib._ICfgMgrEvents_onOutOfSessionEventHandler TheDelegate);
+        void remove_onOutOfSession(GUILAYERLib._ICfgMgrEvents_onOutOfSessionEventHandler TheDelegate);
+        void add_onReloggedIn(GUILAYERLib._ICfgMgrEvents_onReloggedInEventHandler TheDelegate);
+        void remove_onReloggedIn(GUILAYERLib._ICfgMgrEvents_onReloggedInEventHandler TheDelegate);
+        void add_onLogin(GUILAYERLib._ICfgMgrEvents_onLoginEventHandler TheDelegate);
+        void remove_onLogin(GUILAYERLib._ICfgMgrEvents_onLoginEventHandler TheDelegate);
+    }
     /// <summary>
     /// The DispIds restart at 1 in every event interface. A DispId is unique only within its own
     /// interface, so the same number on different interfaces refers to different events.
@@ -140,6 +374,14 @@ namespace GUILAYERLib {
     public delegate void _IGeneralSystemEventsEvents_onCriticalErrorEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string errorMsg);
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IGeneralSystemEventsEvents_onSystemMsgEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string logMsg, [System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eLogMessageLevel")] GUILAYERLib.eLogMessageLevel logMsgLvl);
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IGeneralSystemEventsEvents), typeof(GUILAYERLib._IGeneralSystemEventsEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IGeneralSystemEventsEvents_Event {
+        event GUILAYERLib._IGeneralSystemEventsEvents_onCriticalErrEventHandler onCriticalErr;
+        event GUILAYERLib._IGeneralSystemEventsEvents_onSystemMsgEventHandler onSystemMsg;
+        event GUILAYERLib._IGeneralSystemEventsEvents_onCriticalErrorEventHandler onCriticalError;
+    }
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("AA9730F1-70F6-43DC-94FC-000000000105")]
@@ -166,6 +408,27 @@ namespace GUILAYERLib {
     public delegate void _ILicenseMgrEvents_onLicenseInstallationOkEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ILicenseMgrEvents_onNoLicenseEventHandler();
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._ILicenseMgrEvents), typeof(GUILAYERLib._ILicenseMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _ILicenseMgrEvents_Event {
+        event GUILAYERLib._ILicenseMgrEvents_onNoLicenseEventHandler onNoLicense;
+        event GUILAYERLib._ILicenseMgrEvents_onLicenseInstallationOkEventHandler onLicenseInstallationOk;
+        event GUILAYERLib._ILicenseMgrEvents_onLicenseInstallationFailedEventHandler onLicenseInstallationFailed;
+        event GUILAYERLib._ILicenseMgrEvents_onLicenseArrivedEventHandler onLicenseArrived;
+        event GUILAYERLib._ILicenseMgrEvents_onLicenseCheckedEventHandler onLicenseChecked;
+    }
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.Guid("AA9730F1-70F6-43DC-94FC-000000000143")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IProjectMgrEvents {
+    }
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IProjectMgrEvents), typeof(GUILAYERLib._IProjectMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IProjectMgrEvents_Event {
+    }
     /// <summary>
     /// Scan events with string arguments pass them as BSTRs that the marshaller turns into managed
     /// strings. A null BSTR arrives as null, so handlers should check arguments such as i_url
@@ -234,6 +497,24 @@ namespace GUILAYERLib {
     public delegate void _IScanMgrEvents_onTransientDetectedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_name, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_value);
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IScanMgrEvents_onTransientRefreshedEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_name, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_value);
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IScanMgrEvents), typeof(GUILAYERLib._IScanMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IScanMgrEvents_Event {
+        event GUILAYERLib._IScanMgrEvents_onScanProgressEventHandler onScanProgress;
+        event GUILAYERLib._IScanMgrEvents_onScanErrorEventHandler onScanError;
+        event GUILAYERLib._IScanMgrEvents_onScanFatalEventHandler onScanFatal;
+        event GUILAYERLib._IScanMgrEvents_onScanEndEventHandler onScanEnd;
+        event GUILAYERLib._IScanMgrEvents_onTransientDetectedEventHandler onTransientDetected;
+        event GUILAYERLib._IScanMgrEvents_onTransientRefreshedEventHandler onTransientRefreshed;
+        event GUILAYERLib._IScanMgrEvents_onCrawlingPhaseStartEventHandler onCrawlingPhaseStart;
+        event GUILAYERLib._IScanMgrEvents_onLogoutPageDetectedEventHandler onLogoutPageDetected;
+        event GUILAYERLib._IScanMgrEvents_onLoginPageDetectedEventHandler onLoginPageDetected;
+        event GUILAYERLib._IScanMgrEvents_onLinkExtractedFromDynamicContentEventHandler onLinkExtractedFromDynamicContent;
+        event GUILAYERLib._IScanMgrEvents_onStateInducerExploreStartingEventHandler onStateInducerExploreStarting;
+        event GUILAYERLib._IScanMgrEvents_onStateInducerExploreEndedEventHandler onStateInducerExploreEnded;
+        event GUILAYERLib._IScanMgrEvents_onStateInducerExploreSequenceEventHandler onStateInducerExploreSequence;
+    }
     /// <summary>
     /// Member names here start with an uppercase On, unlike the other event interfaces. Binding
     /// goes by DispId, so the casing has no effect on dispatch but must match exactly in managed
@@ -257,6 +538,14 @@ namespace GUILAYERLib {
     public delegate void _IServerMgrEvents_OnSubmitDoneEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IServerMgrEvents_OnSubmitProgressEventHandler();
+    [System.Runtime.InteropServices.ComEventInterface(typeof(GUILAYERLib._IServerMgrEvents), typeof(GUILAYERLib._IServerMgrEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IServerMgrEvents_Event {
+        event GUILAYERLib._IServerMgrEvents_OnSubmitProgressEventHandler OnSubmitProgress;
+        event GUILAYERLib._IServerMgrEvents_OnSubmitChangeLabelEventHandler OnSubmitChangeLabel;
+        event GUILAYERLib._IServerMgrEvents_OnSubmitDoneEventHandler OnSubmitDone;
+    }
     /// <summary>
     /// Each enum declares its members explicitly. The native engine exchanges these codes as plain
     /// integers, so renumbering, inserting or reordering a member silently changes what the engine

@@ -37,5 +37,11 @@ namespace GUILAYERLib
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(3)]
         public virtual extern void stopEvents();
+
+        public virtual extern event _IGeneralSystemEventsEvents_onCriticalErrEventHandler onCriticalErr;
+
+        public virtual extern event _IGeneralSystemEventsEvents_onSystemMsgEventHandler onSystemMsg;
+
+        public virtual extern event _IGeneralSystemEventsEvents_onCriticalErrorEventHandler onCriticalError;
     }
 }

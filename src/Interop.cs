@@ -534,6 +534,10 @@ break;
 		this.GetType ().GetMethod ("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke (this, null);
 		System.GC.SuppressFinalize (this);
 	}
+	~_IAnalysisMgrEvents_EventProvider ()
+	{
+		lock (this) { EventProviderTeardown.Run (this.m_ConnectionPoint, this.m_aEventSinkHelpers, sink => ((_IAnalysisMgrEvents_SinkHelper) sink).m_dwCookie); }
+	}
 }
 
 public enum ATTACK_RESULT {

@@ -72,5 +72,10 @@ namespace GUILAYERLib
         [DispId(0x0e)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int getSecHSRandNumber(out int pRandNumber);
+        public virtual extern event _ILicenseMgrEvents_onNoLicenseEventHandler onNoLicense;
+        public virtual extern event _ILicenseMgrEvents_onLicenseInstallationOkEventHandler onLicenseInstallationOk;
+        public virtual extern event _ILicenseMgrEvents_onLicenseInstallationFailedEventHandler onLicenseInstallationFailed;
+        public virtual extern event _ILicenseMgrEvents_onLicenseArrivedEventHandler onLicenseArrived;
+        public virtual extern event _ILicenseMgrEvents_onLicenseCheckedEventHandler onLicenseChecked;
     }
 }

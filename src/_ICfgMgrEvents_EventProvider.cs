@@ -1333,5 +1333,13 @@ namespace GUILAYERLib
 			Finalize();
 			GC.SuppressFinalize(this); 
 		}
+
+		void Finalize()
+		{
+			lock (this)
+			{
+				EventProviderTeardown.Run(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((_ICfgMgrEvents_SinkHelper)sink).m_dwCookie);
+			}
+		}
 	}
 }
