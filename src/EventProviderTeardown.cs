@@ -2,10 +2,10 @@ namespace GUILAYERLib {
     
     
     /// <summary>
-    /// The teardown that each event provider's finalizer runs, and that Dispose runs at once. The
-    /// caller holds the provider's lock. When a connection point is held, every listed sink is
-    /// unadvised by its cookie and the connection point is released. As a finalizer's work it lets
-    /// no exception escape.
+    /// The teardown that each event provider's Finalize method or destructor runs, and that Dispose
+    /// runs at once. The caller holds the provider's lock. When a connection point is held, every
+    /// listed sink is unadvised by its cookie and the connection point is released. As a finalizer's
+    /// work it lets no exception escape.
     /// </summary>
     internal static class EventProviderTeardown {
         

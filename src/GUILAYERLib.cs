@@ -295,8 +295,8 @@ namespace GUILAYERLib {
         }
         
         /// <summary>
-        /// Runs the finalizer's teardown now, then suppresses finalization so the garbage collector
-        /// does not run it a second time.
+        /// Runs the teardown now. Finalize is a plain method, not a finalizer, so the garbage
+        /// collector never runs it and suppressing finalization changes nothing.
         /// </summary>
         public void Dispose() {
             this.Finalize();
@@ -688,7 +688,7 @@ namespace GUILAYERLib {
         }
         
         /// <summary>
-        /// Runs the finalizer's teardown now and stops the garbage collector from running it again.
+        /// Runs the teardown now; Finalize is a plain method that the garbage collector never runs.
         /// </summary>
         public void Dispose() {
             this.Finalize();
@@ -971,8 +971,8 @@ namespace GUILAYERLib {
         }
         
         /// <summary>
-        /// Runs the finalizer's teardown now and suppresses it so the garbage collector does not
-        /// run it twice.
+        /// Runs the teardown now. Finalize is a plain method, not a finalizer, so the garbage
+        /// collector never runs it.
         /// </summary>
         public void Dispose() {
             this.Finalize();

@@ -218,8 +218,8 @@ namespace GUILAYERLib
         
         public void Dispose()
         {
-            // Runs the finalization logic directly, then suppresses the finalizer so the GC does
-            // not repeat it on an already disposed provider.
+            // Runs the teardown directly. Finalize is a plain method, not a finalizer, so the GC
+            // never runs it and SuppressFinalize changes nothing.
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }

@@ -1328,8 +1328,8 @@ namespace GUILAYERLib
 
 		public void Dispose() 
 		{ 
-			// Finalize is called directly here. SuppressFinalize then keeps the garbage collector
-			// from calling it a second time for this instance.
+			// Finalize is called directly here. It is a plain method, not a finalizer, so the garbage
+			// collector never calls it and SuppressFinalize changes nothing.
 			Finalize();
 			GC.SuppressFinalize(this); 
 		}

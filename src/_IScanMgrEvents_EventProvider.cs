@@ -490,8 +490,8 @@ namespace GUILAYERLib
 		}
 
 		/// <summary>
-		/// Runs the finalizer's cleanup directly, then suppresses finalization so that cleanup does
-		/// not run a second time.
+		/// Runs the cleanup directly. Finalize is a plain method, not a finalizer, so the garbage
+		/// collector never runs it and suppressing finalization changes nothing.
 		/// </summary>
 		public void Dispose()
 		{
