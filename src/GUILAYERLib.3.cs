@@ -102,7 +102,7 @@ namespace GUILAYERLib {
         [System.Runtime.InteropServices.DispId(4)]
         void onAttackEnd();
         [System.Runtime.InteropServices.DispId(5)]
-        void onAttackStage([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage a);
+        void onAttackStage([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage i_stage);
         [System.Runtime.InteropServices.DispId(6)]
         void onRevalidateProgress();
         [System.Runtime.InteropServices.DispId(7)]
@@ -110,7 +110,7 @@ namespace GUILAYERLib {
         [System.Runtime.InteropServices.DispId(8)]
         void onAttackSent(int a, int b);
         [System.Runtime.InteropServices.DispId(9)]
-        void onLinkDiscoveredOnAttackResponse([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string a);
+        void onLinkDiscoveredOnAttackResponse([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_url);
         [System.Runtime.InteropServices.DispId(10)]
         void onSendingStartingPoints();
         [System.Runtime.InteropServices.DispId(11)]
@@ -140,11 +140,11 @@ namespace GUILAYERLib {
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IAttackMgrEvents_onAttackSentEventHandler(int a, int b);
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _IAttackMgrEvents_onAttackStageEventHandler([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage a);
+    public delegate void _IAttackMgrEvents_onAttackStageEventHandler([System.Runtime.InteropServices.ComAliasName("GUILAYERLib.eAttackStage")] GUILAYERLib.eAttackStage i_stage);
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IAttackMgrEvents_onFilteredAdaptiveTestEventHandler(int a);
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void _IAttackMgrEvents_onLinkDiscoveredOnAttackResponseEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string a);
+    public delegate void _IAttackMgrEvents_onLinkDiscoveredOnAttackResponseEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_url);
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IAttackMgrEvents_onManualAttackSentEventHandler(int a);
     [System.Runtime.InteropServices.ComVisible(false)]

@@ -145,22 +145,22 @@ namespace GUILAYERLib
 			}
 		}
 		/// <summary>
-		/// The server name and number are forwarded unchanged; a null string from COM reaches the
+		/// The server name and proxy flag are forwarded unchanged; a null string from COM reaches the
 		/// handler as null.
 		/// </summary>
-		public void onServerDown( string a, int b )
+		public void onServerDown( string name, int isProxy )
 		{
 			if( m_onServerDownDelegate != null )
 			{
-				m_onServerDownDelegate( a, b );
+				m_onServerDownDelegate( name, isProxy );
 				return;
 			}
 		}
-		public void onServerUp( string a, int b )
+		public void onServerUp( string name, int isProxy )
 		{
 			if( m_onServerUpDelegate != null )
 			{
-				m_onServerUpDelegate( a, b );
+				m_onServerUpDelegate( name, isProxy );
 				return;
 			}
 		}
@@ -176,11 +176,11 @@ namespace GUILAYERLib
 		/// The eXmlType value is passed straight through and is not range-checked, so handlers must
 		/// tolerate values outside the named members.
 		/// </summary>
-		public void onSessionRequestRecorded( int a, eXmlType b )
+		public void onSessionRequestRecorded( int requestId, eXmlType xmlType )
 		{
 			if( m_onSessionRequestRecordedDelegate != null )
 			{
-				m_onSessionRequestRecordedDelegate( a, b );
+				m_onSessionRequestRecordedDelegate( requestId, xmlType );
 				return;
 			}
 		}

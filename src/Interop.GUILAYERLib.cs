@@ -91,19 +91,19 @@ namespace GUILAYERLib
         /// <summary>
         /// Arguments pass through unchanged, including null strings.
         /// </summary>
-        public void onTransientDetected(string url, string detail)
+        public void onTransientDetected(string name, string value)
         {
             if ((this.m_onTransientDetectedDelegate != null))
             {
-                this.m_onTransientDetectedDelegate(url, detail);
+                this.m_onTransientDetectedDelegate(name, value);
             }
         }
         
-        public void onTransientRefreshed(string url, string detail)
+        public void onTransientRefreshed(string name, string value)
         {
             if ((this.m_onTransientRefreshedDelegate != null))
             {
-                this.m_onTransientRefreshedDelegate(url, detail);
+                this.m_onTransientRefreshedDelegate(name, value);
             }
         }
         
@@ -131,11 +131,11 @@ namespace GUILAYERLib
             }
         }
         
-        public void onLinkExtractedFromDynamicContent(string url, string link)
+        public void onLinkExtractedFromDynamicContent(string url, string foundOnUrl)
         {
             if ((this.m_onLinkExtractedFromDynamicContentDelegate != null))
             {
-                this.m_onLinkExtractedFromDynamicContentDelegate(url, link);
+                this.m_onLinkExtractedFromDynamicContentDelegate(url, foundOnUrl);
             }
         }
         
@@ -155,11 +155,11 @@ namespace GUILAYERLib
             }
         }
         
-        public void onStateInducerExploreSequence(string a_key)
+        public void onStateInducerExploreSequence(string sequenceName)
         {
             if ((this.m_onStateInducerExploreSequenceDelegate != null))
             {
-                this.m_onStateInducerExploreSequenceDelegate(a_key);
+                this.m_onStateInducerExploreSequenceDelegate(sequenceName);
             }
         }
         

@@ -70,10 +70,10 @@ public sealed class _IAttackMgrEvents_SinkHelper :
             return ;
         }
     }
-    public void onAttackStage (eAttackStage a)
+    public void onAttackStage (eAttackStage i_stage)
     {
         if (m_onAttackStageDelegate != null) {
-            m_onAttackStageDelegate (a);
+            m_onAttackStageDelegate (i_stage);
         } else {
             return ;
         }
@@ -106,10 +106,10 @@ public sealed class _IAttackMgrEvents_SinkHelper :
             return ;
         }
     }
-    public void onLinkDiscoveredOnAttackResponse (string a)
+    public void onLinkDiscoveredOnAttackResponse (string i_url)
     {
         if (m_onLinkDiscoveredOnAttackResponseDelegate != null) {
-            m_onLinkDiscoveredOnAttackResponseDelegate (a);
+            m_onLinkDiscoveredOnAttackResponseDelegate (i_url);
         } else {
             return ;
         }
@@ -134,12 +134,12 @@ public sealed class _IAttackMgrEvents_SinkHelper :
     /// This is the only callback that returns a value to the engine, so with no handler it still
     /// has to answer.
     /// </summary>
-    public eViewStateEncryption runViewStateValidation (string a)
+    public eViewStateEncryption runViewStateValidation (string i_viewstate)
     {
         if (m_runViewStateValidationDelegate != null) {
             // Whatever the handler returns goes straight back to the native caller, and an
             // exception thrown here reaches the engine as a failed call.
-            return m_runViewStateValidationDelegate (a);
+            return m_runViewStateValidationDelegate (i_viewstate);
         } else {
             // With no handler, the engine receives default(eViewStateEncryption), the enum's zero
             // value, rather than an error.
@@ -173,18 +173,18 @@ public sealed class _IAttackMgrEvents_SinkHelper :
     /// <summary>
     /// The string and counts are forwarded as received; a null string reaches the handler as null.
     /// </summary>
-    public void onStateInducerTestSequence (string a, int b, int c)
+    public void onStateInducerTestSequence (string i_sequenceName, int i_isolated, int i_singleThread)
     {
         if (m_onStateInducerTestSequenceDelegate != null) {
-            m_onStateInducerTestSequenceDelegate (a, b, c);
+            m_onStateInducerTestSequenceDelegate (i_sequenceName, i_isolated, i_singleThread);
         } else {
             return ;
         }
     }
-    public void onStateInducerOptimizationCalculated (string a, int b, int c, int d)
+    public void onStateInducerOptimizationCalculated (string i_sequenceName, int i_testedRequest, int i_fromRequest, int i_success)
     {
         if (m_onStateInducerOptimizationCalculatedDelegate != null) {
-            m_onStateInducerOptimizationCalculatedDelegate (a, b, c, d);
+            m_onStateInducerOptimizationCalculatedDelegate (i_sequenceName, i_testedRequest, i_fromRequest, i_success);
         } else {
             return ;
         }
