@@ -202,7 +202,7 @@ namespace GUILAYERLib
             // different IID finds a different connection point, or none.
             System.Guid tmpIID = new System.Guid(new System.Byte[] { 241, 48, 151, 170, 246, 112, 220, 67, 148, 252, 0, 0, 0, 0, 1, 67 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // Created here rather than in the constructor, so a provider that never reaches Init
             // has no list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -74,9 +74,9 @@ private void Init() {
 System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
 // The GUID selects the connection point for the outgoing event interface. If the container does
 // not offer it, the failure surfaces as a COMException from FindConnectionPoint.
-System.Guid g = new System.Guid(new byte[] { 241, 48, 151, 170, 246, 112, 220, 67, 148, 252, 0, 0, 0, 0, 0, 5 });
-this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pLocalConnectionPoint);
-this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pLocalConnectionPoint;
+System.Guid guid = new System.Guid(new byte[] { 241, 48, 151, 170, 246, 112, 220, 67, 148, 252, 0, 0, 0, 0, 0, 5 });
+this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pLocalConnectionPoint);
+this.m_ConnectionPoint = pLocalConnectionPoint;
 // The list is created together with the connection point, so the two are null or non-null at the
 // same time. remove relies on this when it checks only the list.
 this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -115,7 +115,7 @@ _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aE
 // Delegate Equals compares target and method, so a handler created again from the same method on
 // the same object still finds its sink. Only the first matching sink is removed, so a handler
 // added twice needs two removes.
-if (((sink.m_onAnalysisProgressDelegate != null) && (sink.m_onAnalysisProgressDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisProgressDelegate != null) && sink.m_onAnalysisProgressDelegate.Equals(handler))) {
 // Removing by index inside the loop works only because the loop breaks right after. Continuing
 // would skip the element that shifted into this slot.
 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -157,7 +157,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAnalysisErrorDelegate != null) && (sink.m_onAnalysisErrorDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisErrorDelegate != null) && sink.m_onAnalysisErrorDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -189,7 +189,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAnalysisFatalDelegate != null) && (sink.m_onAnalysisFatalDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisFatalDelegate != null) && sink.m_onAnalysisFatalDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -221,7 +221,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAnalysisEndDelegate != null) && (sink.m_onAnalysisEndDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisEndDelegate != null) && sink.m_onAnalysisEndDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -253,7 +253,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAnalysisPhaseEndDelegate != null) && (sink.m_onAnalysisPhaseEndDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisPhaseEndDelegate != null) && sink.m_onAnalysisPhaseEndDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -285,7 +285,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPEAnalysisProgressDelegate != null) && (sink.m_onPEAnalysisProgressDelegate.Equals(handler) == true))) {
+if (((sink.m_onPEAnalysisProgressDelegate != null) && sink.m_onPEAnalysisProgressDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -317,7 +317,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPEAnalysisEndDelegate != null) && (sink.m_onPEAnalysisEndDelegate.Equals(handler) == true))) {
+if (((sink.m_onPEAnalysisEndDelegate != null) && sink.m_onPEAnalysisEndDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -349,7 +349,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAnalysisPhaseStartDelegate != null) && (sink.m_onAnalysisPhaseStartDelegate.Equals(handler) == true))) {
+if (((sink.m_onAnalysisPhaseStartDelegate != null) && sink.m_onAnalysisPhaseStartDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -381,7 +381,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onAttackAddedDelegate != null) && (sink.m_onAttackAddedDelegate.Equals(handler) == true))) {
+if (((sink.m_onAttackAddedDelegate != null) && sink.m_onAttackAddedDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -413,7 +413,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPELoadingScanDelegate != null) && (sink.m_onPELoadingScanDelegate.Equals(handler) == true))) {
+if (((sink.m_onPELoadingScanDelegate != null) && sink.m_onPELoadingScanDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -445,7 +445,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPEStartingRoleAnalysisDelegate != null) && (sink.m_onPEStartingRoleAnalysisDelegate.Equals(handler) == true))) {
+if (((sink.m_onPEStartingRoleAnalysisDelegate != null) && sink.m_onPEStartingRoleAnalysisDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -477,7 +477,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPETestsCreatedDelegate != null) && (sink.m_onPETestsCreatedDelegate.Equals(handler) == true))) {
+if (((sink.m_onPETestsCreatedDelegate != null) && sink.m_onPETestsCreatedDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {
@@ -509,7 +509,7 @@ if (this.m_aEventSinkHelpers == null) { return; }
 int count = this.m_aEventSinkHelpers.Count;
 for (int index=0;index < count; 	index = index + 1) {
 _IAnalysisMgrEvents_SinkHelper sink = (_IAnalysisMgrEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-if (((sink.m_onPERoleAnalysisFailedDelegate != null) && (sink.m_onPERoleAnalysisFailedDelegate.Equals(handler) == true))) {
+if (((sink.m_onPERoleAnalysisFailedDelegate != null) && sink.m_onPERoleAnalysisFailedDelegate.Equals(handler))) {
 this.m_aEventSinkHelpers.RemoveAt(index);
 this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
 if ((count == 1)) {

@@ -43,7 +43,7 @@ namespace GUILAYERLib
             // The ComTypes signature returns void, so a failing HRESULT surfaces as an exception.
             // m_ConnectionPoint then stays null, and the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             
             // Each newly found connection point gets a fresh, empty list. The two fields are set
             // and cleared together, so the remove methods can test the list alone.

@@ -36,12 +36,12 @@ namespace GUILAYERLib
 		/// </summary>
 		private void Init( )
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null; 
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null; 
 			// These bytes form the interface id handed to FindConnectionPoint. It is a local
 			// because that call takes it by ref.
-			System.Guid tmp2 = new System.Guid(new Byte[] { 0xf1,0x30,0x97,0xaa,0xf6,0x70,0xdc,0x43,0x94,0xfc,0x0,0x0,0x0,0x0,0x0,0x45}); 
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp); 
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp; 
+			System.Guid guid = new System.Guid(new Byte[] { 0xf1,0x30,0x97,0xaa,0xf6,0x70,0xdc,0x43,0x94,0xfc,0x0,0x0,0x0,0x0,0x0,0x45}); 
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint); 
+			m_ConnectionPoint = pConnectionPoint; 
 			m_aEventSinkHelpers = new System.Collections.ArrayList(); 
 		}
 
