@@ -8,8 +8,8 @@ namespace GUILAYERLib
 /// signatures, DispIds and marshalling attributes must match its type library exactly.
 /// </summary>
 [ComImport, Guid("AA9730F1-70F6-43DC-94FC-000000000019")]
-[TypeLibType(2)]
-[ClassInterface((short) 0)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("GUILAYERLib._IAnalysisMgrEvents\0\0")]
 public class AnalysisMgrClass : IAnalysisMgr, AnalysisMgr, _IAnalysisMgrEvents_Event
 {

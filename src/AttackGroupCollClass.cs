@@ -7,8 +7,8 @@ namespace GUILAYERLib
 /// Enumerable wrapper; GetEnumerator has DispId -4 (DISPID_NEWENUM), so foreach works over the
 /// native collection.
 /// </summary>
-[ComImport, TypeLibType(2), Guid("AA9730F1-70F6-43DC-94FC-00000000003D")]
-[ClassInterface((short) 0)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("AA9730F1-70F6-43DC-94FC-00000000003D")]
+[ClassInterface(ClassInterfaceType.None)]
 public class AttackGroupCollClass : IAttackGroupColl, AttackGroupColl, System.Collections.IEnumerable
 {
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -7,7 +7,7 @@ namespace GUILAYERLib
 /// Same enumeration pattern as AttackGroupCollClass, using DispId -4 and the IEnumVARIANT
 /// marshaler.
 /// </summary>
-[Guid("AA9730F1-70F6-43DC-94FC-00000000003B"), TypeLibType(2), ComImport, ClassInterface((short) 0)]
+[Guid("AA9730F1-70F6-43DC-94FC-00000000003B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
 public class AttackGroupTypeCollClass : IAttackGroupTypeColl, AttackGroupTypeColl, System.Collections.IEnumerable
 {
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -10,8 +10,8 @@ namespace GUILAYERLib
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("AA9730F1-70F6-43DC-94FC-00000000015A")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class CommentContentItemDataCollClass :
         ICommentContentItemDataColl,
         CommentContentItemDataColl,

@@ -11,8 +11,8 @@ namespace GUILAYERLib
     [ComImportAttribute()]
     [GuidAttribute("AA9730F1-70F6-43DC-94FC-000000000183")]
     [ComSourceInterfacesAttribute("GUILAYERLib._IGeneralSystemEventsEvents\0\0")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class GeneralSystemEventsClass : IGeneralSystemEvents, GeneralSystemEvents, _IGeneralSystemEventsEvents_Event {
         
         /// <summary>

@@ -10,8 +10,8 @@ namespace GUILAYERLib
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("AA9730F1-70F6-43DC-94FC-0000000000FD")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class HeadersAndCookiesCollClass : IHeadersAndCookiesColl, HeadersAndCookiesColl, System.Collections.IEnumerable {
         
         /// <summary>
